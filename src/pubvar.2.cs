@@ -4341,4 +4341,15 @@ public partial class pubvar
 		// 16 resets myint from myinttmp at the start of each call.
 		myint=myintnew;
 	}
+
+	public void copyDict2Dict(int src,int dst)
+	{
+		mydic.wid[dst]=mydic2.wid[src];
+		mydic.engword[dst]=mydic2.engword[src];
+		mydic.chnword[dst]=mydic2.chnword[src];
+		mydic.fn[dst]=mydic2.fn[src];
+		mydic.avoiditems[dst]=mydic2.avoiditems[src];
+		mydic.rankx[dst]=mydic2.rankx[src];
+		mydic.preferitems[dst]=mydic2.preferitems[src];
+	}
 }

@@ -261,6 +261,11 @@ public partial class pubvar {
         public string[] cont;
         public bool[] flag;
         public int[] timesUsed;
+        public int[] wid;
+        public string[] fn;
+        public string[] avoiditems;
+        public int[] rankx;
+        public string[] preferitems;
 
         public dicwords(int[] n, int[] g, string[] s, string[] cs,
                         string[] c, string[] e, string[] co,
@@ -276,6 +281,11 @@ public partial class pubvar {
             cont = co;
             flag = fg;
             timesUsed = tu;
+            wid = new int[n.Length];
+            fn = new string[n.Length];
+            avoiditems = new string[n.Length];
+            rankx = new int[n.Length];
+            preferitems = new string[n.Length];
         }
     }
 
@@ -426,7 +436,7 @@ public partial class pubvar {
     int j = 0;
     public static bool WantToLogut = false;
 
-    public static int myinttmp;
+    public static int myinttmp = myint;
     public static int CutDict = 0;
 
     string targetAvoidStr;
