@@ -394,8 +394,8 @@ public partial class pubvar {
     public static bool ScoreAlreadySent = false;
 
     // 雲端Server基本URL
-    public static string serverBaseAddr = "http://www.server.example";
-    public static string serverBaseAddrSC = "http://cn.server.example/app2";
+    public static string serverBaseAddr = "https://www.server.example";
+    public static string serverBaseAddrSC = "https://cn.server.example/app2";
 
     public static string HelpBaseAddr = "http://help.server.example/directions/directions2-cht.php";
     public static string HelpBaseAddrSC = "http://help.server.example/directions/directions2-chs.php";

@@ -40,3 +40,14 @@ public class InitMydicTests
         Assert.Equal("transport protein", pubvar.mydic.engword[531]);
     }
 }
+
+public class ServerAddressTests
+{
+    [Fact]
+    public void LoginAndScoreEndpointsUseHttps()
+    {
+        Assert.StartsWith("https://", pubvar.LoginURL);
+        Assert.StartsWith("https://", pubvar.SaveScoreURL);
+        Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
+    }
+}
