@@ -4337,8 +4337,8 @@ public partial class pubvar
 		}
 		
 		// myint takes the compacted count, so later readers see only the kept entries. The rebuild
-		// does not run if it is called again unless myinttmp is still at full size, because line
-		// 16 resets myint from myinttmp at the start of each call.
+		// does not run if it is called again unless myinttmp is still at full size, because the
+		// start of each call resets myint from myinttmp.
 		myint=myintnew;
 	}
 
